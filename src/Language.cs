@@ -775,10 +775,10 @@ namespace PackageConverter
             string key;
             if (ExtractKeyFromLine(line, out key) && EnglishToRussian.TryGetValue(key, out var value))
             {
-                // Replace swaps every occurrence of the key text in the line, not only the quoted
-                // key. A string value containing the same words is translated too; for example,
-                // `"Name": "Name"` becomes `"Имя": "Имя"`.
-                return line.Replace(key, value);
+                // Only the quoted key and its colon are swapped, so a string value holding the
+                // same words stays as it was; for example, `"Name": "Name"` becomes
+                // `"Имя": "Name"`.
+                return line.Replace("\"" + key + "\":", "\"" + value + "\":");
             }
             return line;
         }

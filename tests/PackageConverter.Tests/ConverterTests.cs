@@ -91,7 +91,7 @@ namespace PackageConverter.Tests
             Run();
 
             Assert.Equal(
-                "{\n  \"количество\": 1,\n  \"AMOUNT\": 2,\n  \"Unknown\": 3,\n  \"Unknown\": \"Name\": 4,\n  \"Имя\": \"Имя\",\n  5\n}\n",
+                "{\n  \"количество\": 1,\n  \"AMOUNT\": 2,\n  \"Unknown\": 3,\n  \"Unknown\": \"Name\": 4,\n  \"Имя\": \"Name\",\n  5\n}\n",
                 converted);
             Assert.Equal(converted, File.ReadAllText(file));
         }
