@@ -736,24 +736,33 @@ namespace PackageConverter
 
             // The reader must be disposed before File.Delete below, or the delete fails because
             // the file is still open.
-            using (StreamReader reader = new StreamReader(filePath))
+            try
             {
-                // The writer is disposed before the move, which flushes all buffered output to the
-                // temp file first.
-                using (StreamWriter writer = new StreamWriter(tempFile))
+                using (StreamReader reader = new StreamReader(filePath))
                 {
-                    string line;
-                    // ReadLine removes the line endings, and WriteLine adds Environment.NewLine
-                    // back. Output lines therefore end in CRLF on Windows, and the file always
-                    // ends with a line break.
-                    while ((line = reader.ReadLine()) != null)
+                    // The writer is disposed before the move, which flushes all buffered output to
+                    // the temp file first.
+                    using (StreamWriter writer = new StreamWriter(tempFile))
                     {
-                        // Each line is translated in isolation. A key split across lines would not
-                        // be recognised, and only one key per line is considered.
-                        string modifiedLine = ModifyLineBasedOnMappings(line);
-                        writer.WriteLine(modifiedLine);
+                        string line;
+                        // ReadLine removes the line endings, and WriteLine adds Environment.NewLine
+                        // back. Output lines therefore end in CRLF on Windows, and the file always
+                        // ends with a line break.
+                        while ((line = reader.ReadLine()) != null)
+                        {
+                            // Each line is translated in isolation. A key split across lines would
+                            // not be recognised, and only one key per line is considered.
+                            string modifiedLine = ModifyLineBasedOnMappings(line);
+                            writer.WriteLine(modifiedLine);
+                        }
                     }
                 }
+            }
+            catch
+            {
+                // The temp file is removed when the source cannot be read, and the error goes on.
+                File.Delete(tempFile);
+                throw;
             }
 
             // Delete comes before Move because File.Move does not overwrite an existing
