@@ -752,8 +752,7 @@ namespace PackageConverter
                         {
                             // Each line is translated in isolation. A key split across lines would
                             // not be recognised, and only one key per line is considered.
-                            string modifiedLine = ModifyLineBasedOnMappings(line);
-                            writer.WriteLine(modifiedLine);
+                            writer.WriteLine(ModifyLineBasedOnMappings(line));
                         }
                     }
                 }
