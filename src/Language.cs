@@ -780,8 +780,7 @@ namespace PackageConverter
         {
             // Example: `    "Enabled": true,` extracts the key Enabled and becomes `
             // "Включено": true,`.
-            string key;
-            if (ExtractKeyFromLine(line, out key) && EnglishToRussian.TryGetValue(key, out var value))
+            if (ExtractKeyFromLine(line, out var key) && EnglishToRussian.TryGetValue(key, out var value))
             {
                 // Only the quoted key and its colon are swapped, so a string value holding the
                 // same words stays as it was; for example, `"Name": "Name"` becomes
