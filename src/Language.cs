@@ -765,8 +765,7 @@ namespace PackageConverter
             }
 
             // Delete comes before Move because File.Move does not overwrite an existing
-            // destination on .NET Framework. If the move fails after this point, the original file
-            // is already gone.
+            // destination. If the move fails after this point, the original file is already gone.
             File.Delete(filePath);
             File.Move(tempFile, filePath);
         }
@@ -778,8 +777,7 @@ namespace PackageConverter
         /// </summary>
         private static string ModifyLineBasedOnMappings(string line)
         {
-            // Example: `    "Enabled": true,` extracts the key Enabled and becomes `
-            // "Включено": true,`.
+            // Example: `"Enabled": true,` extracts the key Enabled and becomes `"Включено": true,`.
             if (ExtractKeyFromLine(line, out var key) && EnglishToRussian.TryGetValue(key, out var value))
             {
                 // Only the quoted key and its colon are swapped, so a string value holding the
